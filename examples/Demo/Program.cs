@@ -23,5 +23,9 @@ static class Program {
 		var screen = Jvm.Vm.Of<JavaSide.TapTargetView.TapTargetSequence> (sequence);
 		screen.Tap ();
 		screen.PressBack ();
+
+		// androidx.camera.view: a Java object of the package resolves to its managed type through the type registrations.
+		var preview = Java.Lang.Object.GetObject<Java.Lang.Object> (Jvm.Vm.NewLocalRef (JavaSide.CameraView.PreviewView.Make ("androidx/camera/view/PreviewView")), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+		Console.WriteLine ($"androidx/camera/view/PreviewView wraps as {preview.GetType ().FullName}");
 	}
 }

@@ -14,8 +14,20 @@ namespace Jvm {
 		static readonly Dictionary<string, List<Type>> registered = new Dictionary<string, List<Type>> ();
 		internal static readonly List<(string package, Converter<string, Type> lookup)> packages = new List<(string, Converter<string, Type>)> ();
 
+		static bool appLoaded;
+
 		static void Refresh ()
 		{
+			// The app's assemblies are all known to the runtime, referenced or not: load those beside the app once.
+			if (!appLoaded) {
+				appLoaded = true;
+				foreach (var file in System.IO.Directory.GetFiles (AppContext.BaseDirectory, "*.dll")) {
+					try {
+						Assembly.Load (AssemblyName.GetAssemblyName (file));
+					} catch (Exception) {
+					}
+				}
+			}
 			var pending = new Queue<Assembly> (AppDomain.CurrentDomain.GetAssemblies ());
 			var found = new List<Assembly> ();
 			while (pending.Count > 0) {
@@ -63,16 +75,17 @@ namespace Jvm {
 			}
 		}
 
-		/// <summary>All managed types for a Java class: the package lookups first, then [Register].</summary>
+		/// <summary>The managed types for a Java class: its package's lookups, or else [Register].</summary>
 		public static IEnumerable<Type> Lookup (string javaName)
 		{
 			var slash = javaName.LastIndexOf ('/');
 			var package = slash < 0 ? "" : javaName.Substring (0, slash);
-			var fromPackages = RegisteredTypes (javaName).ToList ();
+			var registeredTypes = RegisteredTypes (javaName).ToList ();
 			List<Converter<string, Type>> lookups;
 			lock (gate)
 				lookups = packages.Where (p => p.package == package).Select (p => p.lookup).ToList ();
-			return lookups.Select (l => l (javaName)).Where (t => t != null).Concat (fromPackages);
+			// A package with registered lookups is mapped by them alone.
+			return lookups.Count > 0 ? lookups.Select (l => l (javaName)).Where (t => t != null) : registeredTypes;
 		}
 
 		/// <summary>The managed type to wrap obj as T: the most derived mapped type that fits, else T; interfaces and abstract classes go to their invoker.</summary>
