@@ -1382,6 +1382,53 @@ namespace AndroidX.Camera.Core {
 			}
 
 			static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/camera/core/ImageCapture$OutputFileOptions", typeof (global::AndroidX.Camera.Core.ImageCapture.OutputFileOptions));
+
+			[global::Android.Runtime.Register ("androidx/camera/core/ImageCapture$OutputFileOptions$Builder", DoNotGenerateAcw=true)]
+			public sealed class Builder : global::Java.Lang.Object {
+				static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/camera/core/ImageCapture$OutputFileOptions$Builder", typeof (global::AndroidX.Camera.Core.ImageCapture.OutputFileOptions.Builder));
+
+				public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+					get { return _members; }
+				}
+
+				protected override IntPtr ThresholdClass {
+					get { return _members.JniPeerType.PeerReference.Handle; }
+				}
+
+				protected override global::System.Type ThresholdType {
+					get { return _members.ManagedPeerType; }
+				}
+
+				internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+				{
+				}
+
+				[global::Android.Runtime.Register (".ctor", "(Ljava/io/File;)V", "")]
+				public unsafe Builder (global::Java.IO.File file) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+				{
+					if (Handle != IntPtr.Zero)
+						return;
+
+					const string __id = "(Ljava/io/File;)V";
+					try {
+						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+						__args [0] = new JniArgumentValue ((file == null) ? IntPtr.Zero : file.Handle);
+						var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
+						SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+						_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+					} finally {
+						global::System.GC.KeepAlive (file);
+					}
+				}
+
+				[global::Android.Runtime.Register ("build", "()Landroidx/camera/core/ImageCapture$OutputFileOptions;", "")]
+				public unsafe global::AndroidX.Camera.Core.ImageCapture.OutputFileOptions Build ()
+				{
+					const string __id = "build.()Landroidx/camera/core/ImageCapture$OutputFileOptions;";
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.ImageCapture.OutputFileOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
 		}
 
 		[global::Android.Runtime.Register ("androidx/camera/core/ImageCapture$OutputFileResults", DoNotGenerateAcw=true)]
