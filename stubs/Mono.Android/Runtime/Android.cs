@@ -191,6 +191,8 @@ namespace AndroidX.Lifecycle {
 	[Register ("androidx/lifecycle/LiveData", DoNotGenerateAcw = true)]
 	public class LiveData : Java.Lang.Object {
 		protected LiveData (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		/// <summary>The current value (getValue() of the Java object).</summary>
+		public Java.Lang.Object Value => (Java.Lang.Object) Jvm.Vm.ToManaged ((Jvm.JObject) Jvm.Vm.Call (Jvm.Vm.Of (this), "getValue", "()Ljava/lang/Object;"), typeof (Java.Lang.Object));
 	}
 }
 

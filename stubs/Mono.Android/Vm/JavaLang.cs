@@ -40,7 +40,7 @@ namespace Jvm {
 	public abstract class JBox<T> : JNumber {
 		public T Value;
 		public override bool JavaEquals (JObject other) => other is JBox<T> b && Equals (b.Value, Value);
-		public override string ToString () => Value.ToString ();
+		public override string ToString () => Value is bool b ? (b ? "true" : "false") : Value.ToString ();
 	}
 
 	[JavaClass ("java/lang/Integer", Super = "java/lang/Number")] public sealed class JInteger : JBox<int> { public JInteger () { } public JInteger (int v) { Value = v; } }
