@@ -1,6 +1,7 @@
 // Stand-in for the Java side of the CameraX configuration builders (androidx.camera.core): ImageCapture$Builder,
 // Preview$Builder, CameraXConfig$Builder and CameraXConfig. A setter puts its option into the builder's mutable
-// config and returns the builder; the builder interfaces' erased setters (returning Object) do the same.
+// config and returns the builder; the erased setters (returning Object) that the
+// binding's builder invokers call do the same.
 // build() makes the use case or CameraXConfig from a copy of that config; fromConfig seeds a builder.
 using Jvm;
 
@@ -48,7 +49,7 @@ namespace JavaSide.CameraX {
 		JObject GetMutableConfig () => Config;
 		[JavaMember ("getUseCaseConfig", "()L" + I + "ImageCaptureConfig;"), JavaMember ("getUseCaseConfig", "()L" + I + "UseCaseConfig;")]
 		JObject GetUseCaseConfig () => Snapshot<ImageCaptureConfig> (false);
-		[JavaMember ("build", "()Landroidx/camera/core/ImageCapture;"), JavaMember ("build", "()" + O)]
+		[JavaMember ("build", "()Landroidx/camera/core/ImageCapture;")]
 		JObject Build () => new ImageCapture { CurrentConfig = Snapshot<ImageCaptureConfig> (true) };
 
 		[JavaMember ("setFlashMode", "(I)" + B)] JObject SetFlashMode (int v) => Put (Options.FlashMode, v);
@@ -59,22 +60,22 @@ namespace JavaSide.CameraX {
 		[JavaMember ("setCaptureBundle", "(L" + I + "CaptureBundle;)" + B)] JObject SetCaptureBundle (JObject v) => Put (Options.CaptureBundle, v);
 		[JavaMember ("setCaptureProcessor", "(L" + I + "CaptureProcessor;)" + B)] JObject SetCaptureProcessor (JObject v) => Put (Options.CaptureProcessor, v);
 		[JavaMember ("setImageReaderProxyProvider", "(Landroidx/camera/core/ImageReaderProxyProvider;)" + B)] JObject SetImageReaderProxyProvider (JObject v) => Put (Options.ImageReaderProxyProvider, v);
-		[JavaMember ("setIoExecutor", Executor + B), JavaMember ("setIoExecutor", Executor + O)] JObject SetIoExecutor (JObject v) => Put (Options.IoExecutor, v);
+		[JavaMember ("setIoExecutor", Executor + B)] JObject SetIoExecutor (JObject v) => Put (Options.IoExecutor, v);
 
-		[JavaMember ("setTargetRotation", "(I)" + B), JavaMember ("setTargetRotation", "(I)" + O)] JObject SetTargetRotation (int v) => Put (Options.TargetRotation, v);
-		[JavaMember ("setTargetAspectRatio", "(I)" + B), JavaMember ("setTargetAspectRatio", "(I)" + O)] JObject SetTargetAspectRatio (int v) => Put (Options.TargetAspectRatio, v);
-		[JavaMember ("setTargetResolution", Size + B), JavaMember ("setTargetResolution", Size + O)] JObject SetTargetResolution (JObject v) => Put (Options.TargetResolution, v);
-		[JavaMember ("setDefaultResolution", Size + B), JavaMember ("setDefaultResolution", Size + O)] JObject SetDefaultResolution (JObject v) => Put (Options.DefaultResolution, v);
-		[JavaMember ("setMaxResolution", Size + B), JavaMember ("setMaxResolution", Size + O)] JObject SetMaxResolution (JObject v) => Put (Options.MaxResolution, v);
-		[JavaMember ("setSupportedResolutions", "(Ljava/util/List;)" + B), JavaMember ("setSupportedResolutions", "(Ljava/util/List;)" + O)] JObject SetSupportedResolutions (JObject v) => Put (Options.SupportedResolutions, v);
+		[JavaMember ("setTargetRotation", "(I)" + B)] JObject SetTargetRotation (int v) => Put (Options.TargetRotation, v);
+		[JavaMember ("setTargetAspectRatio", "(I)" + B)] JObject SetTargetAspectRatio (int v) => Put (Options.TargetAspectRatio, v);
+		[JavaMember ("setTargetResolution", Size + B)] JObject SetTargetResolution (JObject v) => Put (Options.TargetResolution, v);
+		[JavaMember ("setDefaultResolution", Size + B)] JObject SetDefaultResolution (JObject v) => Put (Options.DefaultResolution, v);
+		[JavaMember ("setMaxResolution", Size + B)] JObject SetMaxResolution (JObject v) => Put (Options.MaxResolution, v);
+		[JavaMember ("setSupportedResolutions", "(Ljava/util/List;)" + B)] JObject SetSupportedResolutions (JObject v) => Put (Options.SupportedResolutions, v);
 		[JavaMember ("setCameraSelector", Selector + B), JavaMember ("setCameraSelector", Selector + O)] JObject SetCameraSelector (JObject v) => Put (Options.CameraSelector, v);
 		[JavaMember ("setCaptureOptionUnpacker", CaptureUnpacker + B), JavaMember ("setCaptureOptionUnpacker", CaptureUnpacker + O)] JObject SetCaptureOptionUnpacker (JObject v) => Put (Options.CaptureOptionUnpacker, v);
 		[JavaMember ("setSessionOptionUnpacker", SessionUnpacker + B), JavaMember ("setSessionOptionUnpacker", SessionUnpacker + O)] JObject SetSessionOptionUnpacker (JObject v) => Put (Options.SessionOptionUnpacker, v);
 		[JavaMember ("setDefaultCaptureConfig", CaptureConfig + B), JavaMember ("setDefaultCaptureConfig", CaptureConfig + O)] JObject SetDefaultCaptureConfig (JObject v) => Put (Options.DefaultCaptureConfig, v);
 		[JavaMember ("setDefaultSessionConfig", SessionConfig + B), JavaMember ("setDefaultSessionConfig", SessionConfig + O)] JObject SetDefaultSessionConfig (JObject v) => Put (Options.DefaultSessionConfig, v);
 		[JavaMember ("setSurfaceOccupancyPriority", "(I)" + B), JavaMember ("setSurfaceOccupancyPriority", "(I)" + O)] JObject SetSurfaceOccupancyPriority (int v) => Put (Options.SurfaceOccupancyPriority, v);
-		[JavaMember ("setTargetName", "(Ljava/lang/String;)" + B), JavaMember ("setTargetName", "(Ljava/lang/String;)" + O)] JObject SetTargetName (string v) => Put (Options.TargetName, v);
-		[JavaMember ("setTargetClass", "(Ljava/lang/Class;)" + B), JavaMember ("setTargetClass", "(Ljava/lang/Class;)" + O)] JObject SetTargetClass (JObject v) => Put (Options.TargetClass, v);
+		[JavaMember ("setTargetName", "(Ljava/lang/String;)" + B)] JObject SetTargetName (string v) => Put (Options.TargetName, v);
+		[JavaMember ("setTargetClass", "(Ljava/lang/Class;)" + B)] JObject SetTargetClass (JObject v) => Put (Options.TargetClass, v);
 		[JavaMember ("setUseCaseEventCallback", EventCallback + B), JavaMember ("setUseCaseEventCallback", EventCallback + O)] JObject SetUseCaseEventCallback (JObject v) => Put (Options.UseCaseEventCallback, v);
 	}
 
@@ -90,27 +91,27 @@ namespace JavaSide.CameraX {
 		JObject GetMutableConfig () => Config;
 		[JavaMember ("getUseCaseConfig", "()L" + I + "PreviewConfig;"), JavaMember ("getUseCaseConfig", "()L" + I + "UseCaseConfig;")]
 		JObject GetUseCaseConfig () => Snapshot<PreviewConfig> (false);
-		[JavaMember ("build", "()Landroidx/camera/core/Preview;"), JavaMember ("build", "()" + O)]
+		[JavaMember ("build", "()Landroidx/camera/core/Preview;")]
 		JObject Build () => new Preview { CurrentConfig = Snapshot<PreviewConfig> (true) };
 
 		[JavaMember ("setCaptureProcessor", "(L" + I + "CaptureProcessor;)" + B)] JObject SetCaptureProcessor (JObject v) => Put (Options.PreviewCaptureProcessor, v);
 		[JavaMember ("setImageInfoProcessor", "(L" + I + "ImageInfoProcessor;)" + B)] JObject SetImageInfoProcessor (JObject v) => Put (Options.ImageInfoProcessor, v);
-		[JavaMember ("setBackgroundExecutor", Executor + B), JavaMember ("setBackgroundExecutor", Executor + O)] JObject SetBackgroundExecutor (JObject v) => Put (Options.BackgroundExecutor, v);
+		[JavaMember ("setBackgroundExecutor", Executor + B)] JObject SetBackgroundExecutor (JObject v) => Put (Options.BackgroundExecutor, v);
 
-		[JavaMember ("setTargetRotation", "(I)" + B), JavaMember ("setTargetRotation", "(I)" + O)] JObject SetTargetRotation (int v) => Put (Options.TargetRotation, v);
-		[JavaMember ("setTargetAspectRatio", "(I)" + B), JavaMember ("setTargetAspectRatio", "(I)" + O)] JObject SetTargetAspectRatio (int v) => Put (Options.TargetAspectRatio, v);
-		[JavaMember ("setTargetResolution", Size + B), JavaMember ("setTargetResolution", Size + O)] JObject SetTargetResolution (JObject v) => Put (Options.TargetResolution, v);
-		[JavaMember ("setDefaultResolution", Size + B), JavaMember ("setDefaultResolution", Size + O)] JObject SetDefaultResolution (JObject v) => Put (Options.DefaultResolution, v);
-		[JavaMember ("setMaxResolution", Size + B), JavaMember ("setMaxResolution", Size + O)] JObject SetMaxResolution (JObject v) => Put (Options.MaxResolution, v);
-		[JavaMember ("setSupportedResolutions", "(Ljava/util/List;)" + B), JavaMember ("setSupportedResolutions", "(Ljava/util/List;)" + O)] JObject SetSupportedResolutions (JObject v) => Put (Options.SupportedResolutions, v);
+		[JavaMember ("setTargetRotation", "(I)" + B)] JObject SetTargetRotation (int v) => Put (Options.TargetRotation, v);
+		[JavaMember ("setTargetAspectRatio", "(I)" + B)] JObject SetTargetAspectRatio (int v) => Put (Options.TargetAspectRatio, v);
+		[JavaMember ("setTargetResolution", Size + B)] JObject SetTargetResolution (JObject v) => Put (Options.TargetResolution, v);
+		[JavaMember ("setDefaultResolution", Size + B)] JObject SetDefaultResolution (JObject v) => Put (Options.DefaultResolution, v);
+		[JavaMember ("setMaxResolution", Size + B)] JObject SetMaxResolution (JObject v) => Put (Options.MaxResolution, v);
+		[JavaMember ("setSupportedResolutions", "(Ljava/util/List;)" + B)] JObject SetSupportedResolutions (JObject v) => Put (Options.SupportedResolutions, v);
 		[JavaMember ("setCameraSelector", Selector + B), JavaMember ("setCameraSelector", Selector + O)] JObject SetCameraSelector (JObject v) => Put (Options.CameraSelector, v);
 		[JavaMember ("setCaptureOptionUnpacker", CaptureUnpacker + B), JavaMember ("setCaptureOptionUnpacker", CaptureUnpacker + O)] JObject SetCaptureOptionUnpacker (JObject v) => Put (Options.CaptureOptionUnpacker, v);
 		[JavaMember ("setSessionOptionUnpacker", SessionUnpacker + B), JavaMember ("setSessionOptionUnpacker", SessionUnpacker + O)] JObject SetSessionOptionUnpacker (JObject v) => Put (Options.SessionOptionUnpacker, v);
 		[JavaMember ("setDefaultCaptureConfig", CaptureConfig + B), JavaMember ("setDefaultCaptureConfig", CaptureConfig + O)] JObject SetDefaultCaptureConfig (JObject v) => Put (Options.DefaultCaptureConfig, v);
 		[JavaMember ("setDefaultSessionConfig", SessionConfig + B), JavaMember ("setDefaultSessionConfig", SessionConfig + O)] JObject SetDefaultSessionConfig (JObject v) => Put (Options.DefaultSessionConfig, v);
 		[JavaMember ("setSurfaceOccupancyPriority", "(I)" + B), JavaMember ("setSurfaceOccupancyPriority", "(I)" + O)] JObject SetSurfaceOccupancyPriority (int v) => Put (Options.SurfaceOccupancyPriority, v);
-		[JavaMember ("setTargetName", "(Ljava/lang/String;)" + B), JavaMember ("setTargetName", "(Ljava/lang/String;)" + O)] JObject SetTargetName (string v) => Put (Options.TargetName, v);
-		[JavaMember ("setTargetClass", "(Ljava/lang/Class;)" + B), JavaMember ("setTargetClass", "(Ljava/lang/Class;)" + O)] JObject SetTargetClass (JObject v) => Put (Options.TargetClass, v);
+		[JavaMember ("setTargetName", "(Ljava/lang/String;)" + B)] JObject SetTargetName (string v) => Put (Options.TargetName, v);
+		[JavaMember ("setTargetClass", "(Ljava/lang/Class;)" + B)] JObject SetTargetClass (JObject v) => Put (Options.TargetClass, v);
 		[JavaMember ("setUseCaseEventCallback", EventCallback + B), JavaMember ("setUseCaseEventCallback", EventCallback + O)] JObject SetUseCaseEventCallback (JObject v) => Put (Options.UseCaseEventCallback, v);
 	}
 
@@ -152,8 +153,8 @@ namespace JavaSide.CameraX {
 		[JavaMember ("setSchedulerHandler", "(Landroid/os/Handler;)" + B)] JObject SetSchedulerHandler (JObject v) => Put (Options.SchedulerHandler, v);
 		[JavaMember ("setMinimumLoggingLevel", "(I)" + B)] JObject SetMinimumLoggingLevel (int v) => Put (Options.MinimumLoggingLevel, v);
 		[JavaMember ("setAvailableCamerasLimiter", Selector + B)] JObject SetAvailableCamerasLimiter (JObject v) => Put (Options.AvailableCamerasLimiter, v);
-		[JavaMember ("setTargetName", "(Ljava/lang/String;)" + B), JavaMember ("setTargetName", "(Ljava/lang/String;)" + O)] JObject SetTargetName (string v) => Put (Options.TargetName, v);
-		[JavaMember ("setTargetClass", "(Ljava/lang/Class;)" + B), JavaMember ("setTargetClass", "(Ljava/lang/Class;)" + O)] JObject SetTargetClass (JObject v) => Put (Options.TargetClass, v);
+		[JavaMember ("setTargetName", "(Ljava/lang/String;)" + B)] JObject SetTargetName (string v) => Put (Options.TargetName, v);
+		[JavaMember ("setTargetClass", "(Ljava/lang/Class;)" + B)] JObject SetTargetClass (JObject v) => Put (Options.TargetClass, v);
 	}
 
 	/// <summary>An app's CameraXConfig$Provider written in Java: it gives the config it was made with.</summary>

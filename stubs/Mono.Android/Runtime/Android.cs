@@ -21,9 +21,8 @@ namespace Android.App {
 
 	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
 	public class Dialog : Java.Lang.Object {
-		public Dialog (Android.Content.Context context) { Context = context; }
+		public Dialog (Android.Content.Context context) { }
 		protected Dialog (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Android.Content.Context Context { get; }
 	}
 }
 
@@ -138,7 +137,6 @@ namespace Android.Locations {
 		protected Location (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public string Provider { get; }
 		public double Latitude { get; set; }
-		public double Longitude { get; set; }
 	}
 }
 

@@ -110,11 +110,6 @@ namespace Java.Lang {
 		public IllegalStateException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
-	[Register ("java/lang/IndexOutOfBoundsException", DoNotGenerateAcw = true)]
-	public class IndexOutOfBoundsException : RuntimeException {
-		public IndexOutOfBoundsException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
-
 	[Register ("java/lang/Error", DoNotGenerateAcw = true)]
 	public class Error : Throwable {
 		public Error (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -219,6 +214,5 @@ namespace Java.IO {
 	public class File : Java.Lang.Object {
 		public File (string path) { Vm.Of<JFile> (this).Path = path; }
 		protected File (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public string Path => Vm.Of<JFile> (this).Path;
 	}
 }

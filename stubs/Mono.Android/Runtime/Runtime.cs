@@ -11,7 +11,6 @@ namespace Android.Runtime {
 	public enum JniHandleOwnership {
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
 	}
 
 	public interface IJavaObject {
@@ -39,8 +38,6 @@ namespace Android.Runtime {
 		[FieldOffset (0)] internal int i;
 		[FieldOffset (0)] internal bool z;
 		[FieldOffset (0)] internal float f;
-		[FieldOffset (0)] internal long j;
-		[FieldOffset (0)] internal double d;
 		public JValue (IntPtr value) : this () { l = value; }
 		public JValue (int value) : this () { i = value; }
 		public JValue (float value) : this () { f = value; }
@@ -246,12 +243,10 @@ namespace Java.Interop {
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] bool z;
 		[FieldOffset (0)] float f;
-		[FieldOffset (0)] long j;
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
 		public JniArgumentValue (bool value) : this () { z = value; }
 		public JniArgumentValue (float value) : this () { f = value; }
-		public JniArgumentValue (long value) : this () { j = value; }
 	}
 
 	public sealed class JniType {

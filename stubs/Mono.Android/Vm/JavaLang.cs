@@ -17,8 +17,6 @@ namespace Jvm {
 	[JavaClass ("java/lang/Throwable")]
 	public class JThrowable : JObject {
 		public string Message;
-		[JavaMember ("getMessage", "()Ljava/lang/String;")]
-		public string GetMessage () => Message;
 		public override string ToString () => Class.Name.Replace ('/', '.') + (Message == null ? "" : ": " + Message);
 	}
 
@@ -26,7 +24,6 @@ namespace Jvm {
 	[JavaClass ("java/lang/RuntimeException", Super = "java/lang/Exception")] public class JRuntimeException : JException { }
 	[JavaClass ("java/lang/IllegalArgumentException", Super = "java/lang/RuntimeException")] public class JIllegalArgumentException : JRuntimeException { }
 	[JavaClass ("java/lang/IllegalStateException", Super = "java/lang/RuntimeException")] public class JIllegalStateException : JRuntimeException { }
-	[JavaClass ("java/lang/IndexOutOfBoundsException", Super = "java/lang/RuntimeException")] public class JIndexOutOfBoundsException : JRuntimeException { }
 	[JavaClass ("java/lang/InstantiationException", Super = "java/lang/Exception")] public class JInstantiationException : JException { }
 	[JavaClass ("java/lang/Error", Super = "java/lang/Throwable")] public class JError : JThrowable { }
 	[JavaClass ("java/lang/NoSuchMethodError", Super = "java/lang/Error")] public class JNoSuchMethodError : JError { }
@@ -36,7 +33,7 @@ namespace Jvm {
 	[JavaClass ("java/lang/Number")]
 	public abstract class JNumber : JObject { }
 
-	/// <summary>java.lang.Integer, Long, Float, Boolean: a boxed primitive, equal by value.</summary>
+	/// <summary>java.lang.Integer, Boolean: a boxed primitive, equal by value.</summary>
 	public abstract class JBox<T> : JNumber {
 		public T Value;
 		public override bool JavaEquals (JObject other) => other is JBox<T> b && Equals (b.Value, Value);
@@ -44,8 +41,6 @@ namespace Jvm {
 	}
 
 	[JavaClass ("java/lang/Integer", Super = "java/lang/Number")] public sealed class JInteger : JBox<int> { public JInteger () { } public JInteger (int v) { Value = v; } }
-	[JavaClass ("java/lang/Long", Super = "java/lang/Number")] public sealed class JLong : JBox<long> { public JLong () { } public JLong (long v) { Value = v; } }
-	[JavaClass ("java/lang/Float", Super = "java/lang/Number")] public sealed class JFloat : JBox<float> { public JFloat () { } public JFloat (float v) { Value = v; } }
 	[JavaClass ("java/lang/Boolean")] public sealed class JBoolean : JBox<bool> { public JBoolean () { } public JBoolean (bool v) { Value = v; } }
 
 	/// <summary>A ListenableFuture that is already complete with a value.</summary>
@@ -119,10 +114,6 @@ namespace Jvm {
 	[JavaClass ("java/io/File")]
 	public sealed class JFile : JObject {
 		public string Path;
-		[JavaMember ("<init>", "(Ljava/lang/String;)V")]
-		void Init (string path) => Path = path;
-		[JavaMember ("getPath", "()Ljava/lang/String;")]
-		public string GetPath () => Path;
 	}
 
 	/// <summary>Host helpers for Java-side stand-ins: run a runnable or hand one to an executor.</summary>
@@ -133,11 +124,5 @@ namespace Jvm {
 		public static void Execute (JObject executor, Action action) =>
 			Vm.Call (executor, "execute", "(Ljava/lang/Runnable;)V", new JRunnable (action));
 
-		public static JList List (IEnumerable<JObject> items)
-		{
-			var l = new JList ();
-			l.Items.AddRange (items);
-			return l;
-		}
 	}
 }

@@ -28,21 +28,7 @@ namespace Jvm {
 					}
 				}
 			}
-			var pending = new Queue<Assembly> (AppDomain.CurrentDomain.GetAssemblies ());
-			var found = new List<Assembly> ();
-			while (pending.Count > 0) {
-				var a = pending.Dequeue ();
-				if (a.IsDynamic || !seen.Add (a))
-					continue;
-				found.Add (a);
-				foreach (var n in a.GetReferencedAssemblies ()) {
-					try {
-						pending.Enqueue (Assembly.Load (n));
-					} catch (Exception) {
-					}
-				}
-			}
-			foreach (var a in found) {
+			foreach (var a in AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic && seen.Add (a)).ToList ()) {
 				Type [] types;
 				try {
 					types = a.GetTypes ();

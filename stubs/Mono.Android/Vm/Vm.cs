@@ -53,8 +53,6 @@ namespace Jvm {
 	}
 
 	public sealed class JMethod {
-		public string Key;
-		public bool IsStatic;
 		public Func<JObject, object [], object> Body;
 	}
 
@@ -245,9 +243,8 @@ namespace Jvm {
 			var type = "L" + en.Name + ";";
 			foreach (JEnum v in values)
 				c.Fields [v.Name + "." + type] = () => v;
-			c.Methods ["values.()[" + type] = new JMethod { IsStatic = true, Body = (s, a) => new JArray ("[" + type, (JObject []) values.Clone ()) };
+			c.Methods ["values.()[" + type] = new JMethod { Body = (s, a) => new JArray ("[" + type, (JObject []) values.Clone ()) };
 			c.Methods ["valueOf.(Ljava/lang/String;)" + type] = new JMethod {
-				IsStatic = true,
 				Body = (s, a) => values.FirstOrDefault (v => ((JEnum) v).Name == ((JString) a [0])?.Value)
 					?? throw Throw ("java/lang/IllegalArgumentException", "No enum constant " + en.Name.Replace ('/', '.') + "." + (a [0] as JString)?.Value),
 			};
@@ -306,7 +303,7 @@ namespace Jvm {
 				return;
 			var key = r.Name + "." + r.Signature;
 			Delegate handler = null;
-			w.Methods [key] = new JMethod { Key = key, Body = (self, args) => CallManaged (handler ??= Connector (declaring, r.Connector), key, self, args) };
+			w.Methods [key] = new JMethod { Body = (self, args) => CallManaged (handler ??= Connector (declaring, r.Connector), key, self, args) };
 		}
 
 		static Delegate Connector (Type declaring, string connector)
@@ -365,8 +362,6 @@ namespace Jvm {
 		{
 			var ps = m.GetParameters ();
 			return new JMethod {
-				Key = key,
-				IsStatic = m.IsStatic,
 				Body = (self, args) => {
 					var a = new object [ps.Length];
 					for (int i = 0; i < ps.Length; i++)
@@ -392,20 +387,12 @@ namespace Jvm {
 			return v;
 		}
 
-		/// <summary>A Java-side call: virtual dispatch on the object's class, or a static call on a class.</summary>
+		/// <summary>A Java-side call: virtual dispatch on the object's class.</summary>
 		public static object Call (JObject self, string name, string signature, params object [] args)
 		{
 			var key = name + "." + signature;
 			var m = self.Class.Find (key) ?? throw NoSuchMethod (self.Class, key);
 			return m.Body (self, args.Select (ToJava).ToArray ());
-		}
-
-		public static object CallStatic (string cls, string name, string signature, params object [] args)
-		{
-			var c = FindClass (cls);
-			var key = name + "." + signature;
-			var m = c.Find (key) ?? throw NoSuchMethod (c, key);
-			return m.Body (null, args.Select (ToJava).ToArray ());
 		}
 
 		public static object Invoke (JClass from, string key, JObject self, object [] args)
@@ -497,8 +484,6 @@ namespace Jvm {
 					'L' or '[' => Resolve (p [i].l),
 					'Z' => p [i].z,
 					'F' => p [i].f,
-					'J' => p [i].j,
-					'D' => p [i].d,
 					_ => p [i].i,
 				};
 			return r;
