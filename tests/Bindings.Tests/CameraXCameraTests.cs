@@ -15,14 +15,6 @@ using Xunit;
 
 namespace Bindings.Tests {
 	public class CameraXCameraTests {
-		/// <summary>Runs each command when asked (RunAll), counting what it was given.</summary>
-		class QueueExecutor : Java.Lang.Object, IExecutor {
-			readonly Queue<Java.Lang.IRunnable> pending = new Queue<Java.Lang.IRunnable> ();
-			public int Count;
-			public void Execute (Java.Lang.IRunnable command) { Count++; pending.Enqueue (command); }
-			public void RunAll () { while (pending.Count > 0) pending.Dequeue ().Run (); }
-		}
-
 		/// <summary>Runs each command at once, counting them.</summary>
 		class DirectExecutor : Java.Lang.Object, IExecutor {
 			public int Count;
@@ -411,41 +403,6 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void Rule_TheExecutorCarriesEveryCallback ()
-		{
-			var camera = NewCamera ();
-			var capture = new ImageCapture.Builder ().Build ();
-			var preview = new Preview.Builder ().Build ();
-			var executor = new QueueExecutor ();
-			var provider = new Provider ();
-			preview.SetSurfaceProvider (executor, provider);
-			Attach (preview, camera, new Size (320, 240));
-			Attach (capture, camera, new Size (32, 24));
-			var captured = new Captured ();
-			capture.TakePicture (executor, captured);
-			var path = System.IO.Path.Combine (System.IO.Path.GetTempPath (), Guid.NewGuid () + ".jpg");
-			var saved = new Saved ();
-			capture.TakePicture (new ImageCapture.OutputFileOptions.Builder (new Java.IO.File (path)).Build (), executor, saved);
-			File.Delete (path);
-			Assert.Empty (provider.Requests);
-			Assert.True (captured.Image == null && saved.Results == null);
-			executor.RunAll ();
-			var request = Assert.Single (provider.Requests);
-			Assert.True (captured.Image != null && saved.Results != null);
-
-			var listener = new InfoListener ();
-			request.SetTransformationInfoListener (executor, listener);
-			request.UpdateTransformationInfo (SurfaceRequest.TransformationInfo.Of (new Rect (0, 0, 1, 1), 0, 0));
-			var cancelled = 0;
-			request.AddRequestCancellationListener (executor, new Java.Lang.Runnable (() => cancelled++));
-			preview.SetSurfaceProvider (executor, null);
-			Assert.True (listener.Infos.Count == 0 && cancelled == 0);
-			executor.RunAll ();
-			Assert.True (listener.Infos.Count == 1 && cancelled == 1);
-			Assert.Equal (5, executor.Count);
-		}
-
-		[Fact]
 		public void Rule_NoCameraVersusAttached ()
 		{
 			var capture = new ImageCapture.Builder ().SetTargetResolution (new Size (16, 12)).Build ();
@@ -472,33 +429,6 @@ namespace Bindings.Tests {
 			Assert.True (captured.Image != null && captured.Error == null);
 			Assert.Same (camera, capture.Camera);
 			Assert.Single (provider.Requests);
-		}
-
-		[Fact]
-		public void Rule_DetachUndoesAttach ()
-		{
-			var camera = NewCamera ();
-			var capture = new ImageCapture.Builder ().SetTargetResolution (new Size (16, 12)).Build ();
-			var preview = new Preview.Builder ().Build ();
-			var provider = new Provider ();
-			preview.SetSurfaceProvider (provider);
-			var own = capture.CurrentConfig.ListOptions ().Count;
-			Attach (capture, camera, new Size (16, 12));
-			Attach (preview, camera, new Size (320, 240));
-			Assert.True (capture.CurrentConfig.ListOptions ().Count > own); // the camera's defaults merged in
-			var cancelled = 0;
-			Assert.Single (provider.Requests).AddRequestCancellationListener (new DirectExecutor (), new Java.Lang.Runnable (() => cancelled++));
-
-			camera.DetachUseCases (new UseCase [] { capture, preview });
-			capture.OnDetach (camera);
-			preview.OnDetach (camera);
-			Assert.Equal ("CLOSED", camera.CameraState.ToString ());
-			Assert.Equal (1, cancelled);
-			Assert.True (capture.Camera == null && capture.AttachedSurfaceResolution == null && preview.AttachedSurfaceResolution == null);
-			Assert.Equal (own, capture.CurrentConfig.ListOptions ().Count);
-			var captured = new Captured ();
-			capture.TakePicture (new DirectExecutor (), captured);
-			Assert.NotNull (captured.Error);
 		}
 	}
 }

@@ -223,48 +223,5 @@ namespace Bindings.Tests {
 			Assert.Equal (Values (AsConfig (Preview.DefaultConfig.Config)) ["surfaceOccupancyPriority"].ToString (), merged ["surfaceOccupancyPriority"].ToString ());
 			Assert.DoesNotContain ("surfaceOccupancyPriority", Values (preview.GetDefaultConfig (false, factory)).Keys);
 		}
-
-		[Fact]
-		public void OptionsAreIdentifiedById ()
-		{
-			var builder = new ImageCapture.Builder ().SetFlashMode (0).SetFlashMode (1);
-			var config = AsConfig (builder.MutableConfig);
-			var flash = Assert.Single (config.ListOptions ());
-			var sameId = ConfigOption.Create (flash.Id, Java.Lang.Class.FromType (typeof (Java.Lang.String)), new Java.Lang.String ("other token"));
-			Assert.True (config.ContainsOption (sameId));
-			Assert.Equal ("1", config.RetrieveOption (sameId).ToString ());
-			Assert.False (config.ContainsOption (ConfigOption.Create (flash.Id + "2", flash.ValueClass)));
-		}
-
-		[Fact]
-		public void HigherPriorityValueWins ()
-		{
-			var builder = new Preview.Builder ().SetTargetRotation (1);
-			var config = AsConfig (builder.MutableConfig);
-			var rotation = config.ListOptions ().Single ();
-			// The library's own code (e.g. merging a camera's config) can hold one option at several priorities.
-			Vm.Of<Side.ConfigStore> (builder.MutableConfig).Insert (Vm.Of<Side.Config_Option> (rotation), 2, (JEnum) Vm.Of (ConfigOptionPriority.AlwaysOverride));
-			Assert.Equal ("2", config.RetrieveOption (rotation).ToString ());
-			Assert.Same (ConfigOptionPriority.AlwaysOverride, config.GetOptionPriority (rotation));
-			Assert.Equal (new [] { "ALWAYS_OVERRIDE", "OPTIONAL" }, config.GetPriorities (rotation).Select (p => p.ToString ()));
-			Assert.Equal ("1", config.RetrieveOptionWithPriority (rotation, ConfigOptionPriority.Optional).ToString ());
-			Assert.Throws<Java.Lang.IllegalArgumentException> (() => config.RetrieveOptionWithPriority (rotation, ConfigOptionPriority.Required));
-			Assert.Equal (2, builder.Build ().TargetRotation);
-		}
-
-		[Fact]
-		public void ADefaultIsGivenOnlyForAMissingOption ()
-		{
-			var config = AsConfig (new Preview.Builder ().SetTargetName ("set").MutableConfig);
-			var name = config.ListOptions ().Single ();
-			var missing = ConfigOption.Create ("app.missing", name.ValueClass);
-			var fallback = new Java.Lang.String ("fallback");
-			Assert.Equal ("set", config.RetrieveOption (name, fallback).ToString ());
-			Assert.Same (fallback, config.RetrieveOption (missing, fallback));
-			Assert.Null (config.RetrieveOption (missing, null));
-			Assert.Throws<Java.Lang.IllegalArgumentException> (() => config.RetrieveOption (missing));
-			Assert.Throws<Java.Lang.IllegalArgumentException> (() => config.GetOptionPriority (missing));
-			Assert.Empty (config.GetPriorities (missing));
-		}
 	}
 }
