@@ -57,12 +57,6 @@ namespace AndroidX.Camera.Core {
 	// Only the activation ctor: Throwable offers no JniPeerMembers/Threshold overridables here.
 	[Register ("androidx/camera/core/ImageCaptureException", DoNotGenerateAcw=true)]
 	public class ImageCaptureException : global::Java.Lang.Exception {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/camera/core/ImageCaptureException", typeof (ImageCaptureException));
-
-		internal static new IntPtr class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
 		protected ImageCaptureException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

@@ -38,7 +38,7 @@ namespace JavaSide.CameraX {
 	[JavaEnum ("androidx/camera/core/impl/CameraInternal$State", "CLOSED", "OPEN", "RELEASED")]
 	[JavaClass ("standin/camerax/Camera", Interfaces = new [] { I + "CameraInternal", "androidx/camera/core/Camera", "androidx/camera/core/UseCase$StateChangeCallback" })]
 	public sealed class DeviceCamera : JObject {
-		public const string I = "androidx/camera/core/impl/";
+		public const string I = ConfigStore.Impl;
 		const string UseCaseSig = "(Landroidx/camera/core/UseCase;)V";
 		public string Id;
 		public int SensorRotation;
@@ -85,12 +85,7 @@ namespace JavaSide.CameraX {
 		JObject GetCameraState () => State;
 
 		[JavaMember ("getCameraInternals", "()Ljava/util/LinkedHashSet;")]
-		JObject GetCameraInternals ()
-		{
-			var s = new JLinkedHashSet ();
-			s.Add (this);
-			return s;
-		}
+		JObject GetCameraInternals () => new JLinkedHashSet (new [] { this });
 
 		[JavaMember ("getExtendedConfig", "()L" + I + "CameraConfig;")]
 		JObject GetExtendedConfig () => extendedConfig;
@@ -193,7 +188,8 @@ namespace JavaSide.CameraX {
 
 	[JavaClass ("standin/camerax/ZoomState", Interfaces = new [] { "androidx/camera/core/ZoomState" })]
 	public sealed class DeviceZoomState : JObject {
-		public float Ratio = 1, Linear;
+		public float Ratio = 1;
+		public float Linear => (Ratio - 1) / (DeviceCamera.MaxZoom - 1);
 		public override string ToString () => FormattableString.Invariant ($"zoomRatio={Ratio}, linearZoom={Linear}");
 	}
 
@@ -246,7 +242,7 @@ namespace JavaSide.CameraX {
 
 		JObject Zoom (float ratio)
 		{
-			Camera.Info.Zoom.Value = new DeviceZoomState { Ratio = ratio, Linear = (ratio - 1) / (DeviceCamera.MaxZoom - 1) };
+			Camera.Info.Zoom.Value = new DeviceZoomState { Ratio = ratio };
 			return new JFuture ();
 		}
 
@@ -292,13 +288,7 @@ namespace JavaSide.CameraX {
 		public DeviceCameraManager Manager;
 
 		[JavaMember ("getAvailableCameraIds", "()Ljava/util/Set;")]
-		JObject GetAvailableCameraIds ()
-		{
-			var s = new JLinkedHashSet ();
-			foreach (var c in Manager.Cameras)
-				s.Add (new JString (c.Id));
-			return s;
-		}
+		JObject GetAvailableCameraIds () => new JLinkedHashSet (Manager.Cameras.Select (c => new JString (c.Id)));
 
 		[JavaMember ("getCamera", "(Ljava/lang/String;)L" + DeviceCamera.I + "CameraInternal;")] JObject GetCamera (string cameraId) => Manager.Find (cameraId);
 		[JavaMember ("getCameraManager", "()Ljava/lang/Object;")] JObject GetCameraManager () => Manager;
@@ -352,7 +342,7 @@ namespace JavaSide.CameraX {
 			var map = new JMap ();
 			foreach (var config in newUseCaseConfigs.Items) {
 				var target = Vm.Call (config, "retrieveOption", "(" + Config_Option.Sig + "Ljava/lang/Object;)Ljava/lang/Object;", Options.TargetResolution, null) as JObject;
-				var size = target == null ? null : (Size) Vm.ToManaged (target, typeof (Size));
+				var size = UseCase.AsSize (target);
 				map.Put (config, Vm.Of (size != null && Fits (size, max) ? size : max));
 			}
 			return map;

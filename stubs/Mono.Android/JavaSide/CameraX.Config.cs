@@ -102,15 +102,10 @@ namespace JavaSide.CameraX {
 		/// <summary>Copies every option, at each of its priorities, from any Java Config (read through its Java methods).</summary>
 		public T CopyFrom<T> (JObject config) where T : ConfigStore
 		{
-			if (config is ConfigStore s) {
-				foreach (var e in s.entries.Values)
-					foreach (var v in e.Values.Values)
-						Insert (e.Option, v.value, v.priority);
-			} else if (config != null) {
+			if (config != null)
 				foreach (Config_Option o in ((JCollection) Vm.Call (config, "listOptions", "()Ljava/util/Set;")).Items)
 					foreach (JEnum p in ((JCollection) Vm.Call (config, "getPriorities", "(" + Opt + ")Ljava/util/Set;", o)).Items)
 						Insert (o, Vm.Call (config, "retrieveOptionWithPriority", "(" + Opt + Prio + ")Ljava/lang/Object;", o, p), p);
-			}
 			return (T) this;
 		}
 
@@ -136,10 +131,10 @@ namespace JavaSide.CameraX {
 		JEnum GetOptionPriority (JObject option) => (Find (option) ?? throw Missing (option)).Values.First ().Value.priority;
 
 		[JavaMember ("getPriorities", "(" + Opt + ")Ljava/util/Set;")]
-		JObject GetPriorities (JObject option) => Set (Find (option)?.Values.Values.Select (v => (JObject) v.priority) ?? Enumerable.Empty<JObject> ());
+		JObject GetPriorities (JObject option) => new JLinkedHashSet (Find (option)?.Values.Values.Select (v => (JObject) v.priority) ?? Enumerable.Empty<JObject> ());
 
 		[JavaMember ("listOptions", "()Ljava/util/Set;")]
-		JObject ListOptions () => Set (entries.Values.Select (e => (JObject) e.Option));
+		JObject ListOptions () => new JLinkedHashSet (entries.Values.Select (e => (JObject) e.Option));
 
 		/// <summary>Calls the matcher for each option whose id starts with the search string, in id order, until it returns false.</summary>
 		[JavaMember ("findOptions", "(Ljava/lang/String;L" + Impl + "Config$OptionMatcher;)V")]
@@ -148,14 +143,6 @@ namespace JavaSide.CameraX {
 			foreach (var e in entries.Values.Where (e => e.Option.Id.StartsWith (idSearchString ?? "", StringComparison.Ordinal)).ToList ())
 				if (!(bool) Vm.Call (matcher, "onOptionMatched", "(" + Opt + ")Z", e.Option))
 					break;
-		}
-
-		static JLinkedHashSet Set (IEnumerable<JObject> items)
-		{
-			var s = new JLinkedHashSet ();
-			foreach (var i in items)
-				s.Add (i);
-			return s;
 		}
 	}
 

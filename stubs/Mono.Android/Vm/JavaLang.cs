@@ -88,12 +88,14 @@ namespace Jvm {
 	}
 
 	[JavaClass ("java/util/LinkedHashSet", Super = "java/util/HashSet")]
-	public sealed class JLinkedHashSet : JSet { }
+	public sealed class JLinkedHashSet : JSet {
+		public JLinkedHashSet () { }
+		public JLinkedHashSet (IEnumerable<JObject> items) { foreach (var i in items) Add (i); }
+	}
 
 	[JavaClass ("java/util/HashMap", Interfaces = new [] { "java/util/Map" })]
 	public sealed class JMap : JObject {
 		public List<(JObject key, JObject value)> Entries = new List<(JObject, JObject)> ();
-		public JObject Get (JObject key) => Entries.FirstOrDefault (e => JCollection.Same (e.key, key)).value;
 		public void Put (JObject key, JObject value)
 		{
 			Entries.RemoveAll (e => JCollection.Same (e.key, key));
