@@ -44,10 +44,9 @@ namespace Android.Graphics {
 
 	[Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]
 	public class Typeface : Java.Lang.Object {
-		Typeface (string familyName) { FamilyName = familyName; }
+		Typeface () { }
 		protected Typeface (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public static Typeface Create (string familyName) => new Typeface (familyName);
-		public string FamilyName { get; }
+		public static Typeface Create (string familyName) => new Typeface ();
 	}
 }
 
@@ -115,27 +114,22 @@ namespace Android.Util {
 
 	[Register ("android/util/Rational", DoNotGenerateAcw = true)]
 	public class Rational : Java.Lang.Object {
-		public Rational (int numerator, int denominator) { Numerator = numerator; Denominator = denominator; }
+		public Rational (int numerator, int denominator) { }
 		protected Rational (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public int Numerator { get; }
-		public int Denominator { get; }
 	}
 
 	[Register ("android/util/Pair", DoNotGenerateAcw = true)]
 	public class Pair : Java.Lang.Object {
-		public Pair (Java.Lang.Object first, Java.Lang.Object second) { First = first; Second = second; }
+		public Pair (Java.Lang.Object first, Java.Lang.Object second) { }
 		protected Pair (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Java.Lang.Object First { get; }
-		public Java.Lang.Object Second { get; }
 	}
 }
 
 namespace Android.Locations {
 	[Register ("android/location/Location", DoNotGenerateAcw = true)]
 	public class Location : Java.Lang.Object {
-		public Location (string provider) { Provider = provider; }
+		public Location (string provider) { }
 		protected Location (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public string Provider { get; }
 		public double Latitude { get; set; }
 	}
 }

@@ -73,7 +73,7 @@ namespace Android.Runtime {
 			var cls = (JClass) Vm.Resolve (kls);
 			var key = name + "." + signature;
 			if (cls.Find (key) == null)
-				throw Vm.Managed (Vm.Throw ("java/lang/NoSuchMethodError", cls.Name + "." + key));
+				throw Vm.Managed (Vm.NoSuchMethod (cls, key));
 			lock (methodIds) {
 				methodIds.Add (key);
 				return (IntPtr) (methodIds.Count - 1);
@@ -99,7 +99,7 @@ namespace Android.Runtime {
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Vm.NewLocalRef ((JObject) Call (jobject, jmethod, null));
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Vm.NewLocalRef ((JObject) Call (jobject, jmethod, parms));
 
-		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : Vm.NewLocalRef (Vm.Resolve (value.Handle));
+		public static IntPtr ToLocalJniHandle (IJavaObject value) => Vm.NewLocalRef (Vm.Of (value));
 
 		public static IntPtr NewString (string text) => text == null ? IntPtr.Zero : Vm.NewLocalRef (new JString (text));
 
@@ -263,7 +263,7 @@ namespace Java.Interop {
 		{
 			if (instance == null || instance is TResult r)
 				return (TResult) instance;
-			return (TResult) Vm.ToManaged (Vm.Resolve (instance.Handle), typeof (TResult));
+			return (TResult) Vm.ToManaged (Vm.Of (instance), typeof (TResult));
 		}
 	}
 
@@ -344,8 +344,8 @@ namespace Java.Interop {
 					var cls = Vm.ClassForManaged (declaringType);
 					var key = "<init>." + constructorSignature;
 					var decl = members.JniPeerType.Class;
-					if (decl.Find (key) == null && key != "<init>.()V")
-						throw Vm.Throw ("java/lang/NoSuchMethodError", decl.Name + "." + key);
+					if (decl.Find (key) == null)
+						throw Vm.NoSuchMethod (decl, key);
 					return Vm.Allocate (cls);
 				}));
 			}

@@ -7,7 +7,6 @@ using System.Linq;
 namespace Jvm {
 	[JavaClass ("java/lang/String", Interfaces = new [] { "java/lang/CharSequence" })]
 	public sealed class JString : JObject {
-		public JString () { }
 		public JString (string value) { Value = value; }
 		public string Value;
 		public override bool JavaEquals (JObject other) => other is JString s && s.Value == Value;
@@ -30,18 +29,15 @@ namespace Jvm {
 	[JavaClass ("java/lang/NoSuchFieldError", Super = "java/lang/Error")] public class JNoSuchFieldError : JError { }
 	[JavaClass ("java/lang/NoClassDefFoundError", Super = "java/lang/Error")] public class JNoClassDefFoundError : JError { }
 
-	[JavaClass ("java/lang/Number")]
-	public abstract class JNumber : JObject { }
-
 	/// <summary>java.lang.Integer, Boolean: a boxed primitive, equal by value.</summary>
-	public abstract class JBox<T> : JNumber {
+	public abstract class JBox<T> : JObject {
 		public T Value;
 		public override bool JavaEquals (JObject other) => other is JBox<T> b && Equals (b.Value, Value);
 		public override string ToString () => Value is bool b ? (b ? "true" : "false") : Value.ToString ();
 	}
 
-	[JavaClass ("java/lang/Integer", Super = "java/lang/Number")] public sealed class JInteger : JBox<int> { public JInteger () { } public JInteger (int v) { Value = v; } }
-	[JavaClass ("java/lang/Boolean")] public sealed class JBoolean : JBox<bool> { public JBoolean () { } public JBoolean (bool v) { Value = v; } }
+	[JavaClass ("java/lang/Integer")] public sealed class JInteger : JBox<int> { public JInteger (int v) { Value = v; } }
+	[JavaClass ("java/lang/Boolean")] public sealed class JBoolean : JBox<bool> { public JBoolean (bool v) { Value = v; } }
 
 	/// <summary>A ListenableFuture that is already complete with a value.</summary>
 	[JavaClass ("com/google/common/util/concurrent/ImmediateFuture", Interfaces = new [] { "com/google/common/util/concurrent/ListenableFuture" })]
@@ -63,7 +59,6 @@ namespace Jvm {
 	}
 
 	public sealed class JArray : JObject {
-		public JArray () { }
 		public JArray (string type, JObject [] items) { Class = Vm.FindClass (type); Items = items; }
 		public JObject [] Items = Array.Empty<JObject> ();
 	}
@@ -78,19 +73,15 @@ namespace Jvm {
 	[JavaClass ("java/util/ArrayList", Interfaces = new [] { "java/util/List", "java/util/Collection" })]
 	public sealed class JList : JCollection { }
 
-	[JavaClass ("java/util/HashSet", Interfaces = new [] { "java/util/Set", "java/util/Collection" })]
-	public class JSet : JCollection {
+	[JavaClass ("java/util/LinkedHashSet", Interfaces = new [] { "java/util/Set", "java/util/Collection" })]
+	public sealed class JLinkedHashSet : JCollection {
+		public JLinkedHashSet () { }
+		public JLinkedHashSet (IEnumerable<JObject> items) { foreach (var i in items) Add (i); }
 		public override void Add (JObject o)
 		{
 			if (!Contains (o))
 				Items.Add (o);
 		}
-	}
-
-	[JavaClass ("java/util/LinkedHashSet", Super = "java/util/HashSet")]
-	public sealed class JLinkedHashSet : JSet {
-		public JLinkedHashSet () { }
-		public JLinkedHashSet (IEnumerable<JObject> items) { foreach (var i in items) Add (i); }
 	}
 
 	[JavaClass ("java/util/HashMap", Interfaces = new [] { "java/util/Map" })]
@@ -107,7 +98,6 @@ namespace Jvm {
 	[JavaClass ("acw/jvm/ActionRunnable", Interfaces = new [] { "java/lang/Runnable" })]
 	public sealed class JRunnable : JObject {
 		readonly Action action;
-		JRunnable () { }
 		public JRunnable (Action action) { this.action = action; }
 		[JavaMember ("run", "()V")]
 		public void Run () => action ();

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using Android.Runtime;
 
 namespace Jvm {
@@ -16,11 +15,10 @@ namespace Jvm {
 		public string Name { get; }
 		public string Super { get; set; } = "java/lang/Object";
 		public string [] Interfaces { get; set; } = Array.Empty<string> ();
-		public bool IsInterface { get; set; }
 	}
 
 	/// <summary>A Java method (name "&lt;init&gt;" for a constructor) or static field, by name and JNI signature.</summary>
-	[AttributeUsage (AttributeTargets.Method | AttributeTargets.Field | AttributeTargets.Property, AllowMultiple = true)]
+	[AttributeUsage (AttributeTargets.Method | AttributeTargets.Field, AllowMultiple = true)]
 	public sealed class JavaMemberAttribute : Attribute {
 		public JavaMemberAttribute (string name, string signature) { Name = name; Signature = signature; }
 		public string Name { get; }
@@ -218,21 +216,21 @@ namespace Jvm {
 		static JClass DefineJavaSide (string name, Type impl)
 		{
 			var a = impl.GetCustomAttribute<JavaClassAttribute> (false);
-			var c = Define (new JClass { Name = name, Impl = impl, IsInterface = a.IsInterface });
-			if (a.Super != null && !a.IsInterface)
+			var c = Define (new JClass { Name = name, Impl = impl });
+			if (a.Super != null)
 				c.Super = FindClass (a.Super);
 			foreach (var i in a.Interfaces)
 				c.Interfaces.Add (ClassOrNull (i) ?? Define (new JClass { Name = i, IsInterface = true }));
 			const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
 			foreach (var m in impl.GetMethods (all))
 				foreach (var jm in m.GetCustomAttributes<JavaMemberAttribute> (false))
-					c.Methods [jm.Name + "." + jm.Signature] = Reflected (jm.Name + "." + jm.Signature, m);
+					c.Methods [jm.Name + "." + jm.Signature] = Reflected (m);
 			foreach (var f in impl.GetFields (all).Where (f => f.IsStatic))
 				foreach (var jm in f.GetCustomAttributes<JavaMemberAttribute> (false))
 					c.Fields [jm.Name + "." + jm.Signature] = () => ToJava (f.GetValue (null));
-			foreach (var p in impl.GetProperties (all))
-				foreach (var jm in p.GetCustomAttributes<JavaMemberAttribute> (false))
-					c.Fields [jm.Name + "." + jm.Signature] = () => ToJava (p.GetValue (null));
+			// A class that declares no constructor has Java's implicit one.
+			if (!c.Methods.Keys.Any (k => k.StartsWith ("<init>.", StringComparison.Ordinal)))
+				c.Methods ["<init>.()V"] = new JMethod { Body = (s, args) => null };
 			return c;
 		}
 
@@ -257,7 +255,7 @@ namespace Jvm {
 		/// <summary>The Java class of a managed type: its own Register name, or a callable wrapper for a managed subclass or implementation.</summary>
 		public static JClass ClassForManaged (Type t)
 		{
-			if (t == null || t == typeof (Java.Lang.Object))
+			if (t == null)
 				return FindClass ("java/lang/Object");
 			var reg = t.GetCustomAttribute<RegisterAttribute> (false);
 			if (reg != null)
@@ -330,10 +328,7 @@ namespace Jvm {
 				a [i + 2] = args [i] is JObject o ? Local (o) : args [i] == null ? IntPtr.Zero : args [i];
 			object r;
 			try {
-				r = d.DynamicInvoke (a);
-			} catch (TargetInvocationException e) {
-				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
+				r = d.Method.Invoke (d.Target, BindingFlags.DoNotWrapExceptions, null, a, null);
 			} finally {
 				foreach (var h in locals)
 					DeleteRef (h, false);
@@ -358,7 +353,7 @@ namespace Jvm {
 			return o;
 		}
 
-		static JMethod Reflected (string key, MethodInfo m)
+		static JMethod Reflected (MethodInfo m)
 		{
 			var ps = m.GetParameters ();
 			return new JMethod {
@@ -366,12 +361,7 @@ namespace Jvm {
 					var a = new object [ps.Length];
 					for (int i = 0; i < ps.Length; i++)
 						a [i] = ToSide (args [i], ps [i].ParameterType);
-					try {
-						return ToJava (m.Invoke (m.IsStatic ? null : self, a));
-					} catch (TargetInvocationException e) {
-						ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-						throw;
-					}
+					return ToJava (m.Invoke (m.IsStatic ? null : self, BindingFlags.DoNotWrapExceptions, null, a, null));
 				},
 			};
 		}
@@ -389,24 +379,12 @@ namespace Jvm {
 
 		/// <summary>A Java-side call: virtual dispatch on the object's class.</summary>
 		public static object Call (JObject self, string name, string signature, params object [] args)
-		{
-			var key = name + "." + signature;
-			var m = self.Class.Find (key) ?? throw NoSuchMethod (self.Class, key);
-			return m.Body (self, args.Select (ToJava).ToArray ());
-		}
+			=> Invoke (self.Class, name + "." + signature, self, args.Select (ToJava).ToArray ());
 
 		public static object Invoke (JClass from, string key, JObject self, object [] args)
-		{
-			var m = from.Find (key);
-			if (m == null) {
-				if (key == "<init>.()V")
-					return null;
-				throw NoSuchMethod (from, key);
-			}
-			return m.Body (self, args);
-		}
+			=> (from.Find (key) ?? throw NoSuchMethod (from, key)).Body (self, args);
 
-		static JavaThrow NoSuchMethod (JClass c, string key) => Throw ("java/lang/NoSuchMethodError", c.Name + "." + key);
+		public static JavaThrow NoSuchMethod (JClass c, string key) => Throw ("java/lang/NoSuchMethodError", c.Name + "." + key);
 
 		public static JavaThrow Throw (string cls, string message)
 		{
@@ -424,7 +402,7 @@ namespace Jvm {
 		public static object ToJava (object v) => v switch {
 			null => null,
 			string s => new JString (s),
-			IJavaObject p => Resolve (p.Handle),
+			IJavaObject p => Of (p),
 			_ => v,
 		};
 
@@ -437,17 +415,14 @@ namespace Jvm {
 				return ((JString) obj).Value;
 			if (t.IsInstanceOfType (obj.Peer))
 				return obj.Peer;
-			if (!typeof (IJavaObject).IsAssignableFrom (t))
-				t = typeof (Java.Lang.Object);
 			var type = TypeMap.PeerType (obj, t);
 			var h = NewLocalRef (obj);
 			try {
-				return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+				return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions, null,
 					new object [] { h, JniHandleOwnership.TransferLocalRef }, null);
-			} catch (TargetInvocationException e) {
+			} catch {
 				if (IsLive (h))
 					DeleteRef (h, false);
-				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
 				throw;
 			}
 		}
