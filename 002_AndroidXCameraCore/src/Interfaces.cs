@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace AndroidX.Camera.Core {
 
-	// No invoker: ICamera is reached only through ICameraInternal, so its connectors name that invoker.
+	// No invoker of its own: its connectors name ICameraInternalInvoker, whose handlers take any Camera.
 	[Register ("androidx/camera/core/Camera", "", "")]
 	public partial interface ICamera : IJavaObject, IJavaPeerable {
 

@@ -174,6 +174,16 @@ namespace Bindings.Tests {
 			public void OnUseCaseUpdated (UseCase useCase) => Heard.Add ("updated " + useCase.Name);
 		}
 
+		/// <summary>A camera of the app that implements only the public Camera interface.</summary>
+		class PlainCamera : Java.Lang.Object, ICamera {
+			readonly ICamera inner;
+			public PlainCamera (ICamera inner) { this.inner = inner; }
+			public ICameraControl CameraControl => inner.CameraControl;
+			public ICameraInfo CameraInfo => inner.CameraInfo;
+			public Java.Util.LinkedHashSet CameraInternals => inner.CameraInternals;
+			public ICameraConfig ExtendedConfig { get => inner.ExtendedConfig; set => inner.ExtendedConfig = value; }
+		}
+
 		class Events : Java.Lang.Object, UseCase.IEventCallback {
 			public readonly List<string> Heard = new List<string> ();
 			public void OnAttach (ICameraInfo cameraInfo) => Heard.Add ("attach " + cameraInfo.SensorRotationDegrees);
@@ -241,6 +251,10 @@ namespace Bindings.Tests {
 			Assert.Equal (new [] { "state attached", "control ready", "state detached", "detached" }, useCase.Calls);
 			Assert.Equal ("detach", events.Heard.Last ());
 			Assert.Null (useCase.Camera);
+
+			// Java asks a camera that implements only Camera for its info.
+			var info = Call (new PlainCamera (camera), "getCameraInfo", "()Landroidx/camera/core/CameraInfo;", JNIEnv.CallObjectMethod);
+			Assert.Equal (90, Java.Lang.Object.GetObject<ICameraInfo> (info, JniHandleOwnership.TransferLocalRef).SensorRotationDegrees);
 		}
 
 		class FlashFilter : Java.Lang.Object, ICameraFilter {

@@ -326,7 +326,7 @@ namespace AndroidX.Camera.Core.Impl {
 
 		static IntPtr n_GetCameraControl (IntPtr jnienv, IntPtr native__this)
 		{
-			global::AndroidX.Camera.Core.Impl.ICameraInternal __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.Impl.ICameraInternal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::AndroidX.Camera.Core.ICamera __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.ICamera> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Casts to ICamera so that the call resolves to the ICamera interface member.
 			return JNIEnv.ToLocalJniHandle (((global::AndroidX.Camera.Core.ICamera) __this).CameraControl);
 		}
@@ -352,7 +352,7 @@ namespace AndroidX.Camera.Core.Impl {
 
 		static IntPtr n_GetCameraInfo (IntPtr jnienv, IntPtr native__this)
 		{
-			global::AndroidX.Camera.Core.Impl.ICameraInternal __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.Impl.ICameraInternal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::AndroidX.Camera.Core.ICamera __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.ICamera> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (((global::AndroidX.Camera.Core.ICamera) __this).CameraInfo);
 		}
 #pragma warning restore 0169
@@ -377,7 +377,7 @@ namespace AndroidX.Camera.Core.Impl {
 
 		static IntPtr n_GetCameraInternals (IntPtr jnienv, IntPtr native__this)
 		{
-			global::AndroidX.Camera.Core.Impl.ICameraInternal __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.Impl.ICameraInternal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::AndroidX.Camera.Core.ICamera __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.ICamera> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (((global::AndroidX.Camera.Core.ICamera) __this).CameraInternals);
 		}
 #pragma warning restore 0169
@@ -406,7 +406,7 @@ namespace AndroidX.Camera.Core.Impl {
 
 		static IntPtr n_GetExtendedConfig (IntPtr jnienv, IntPtr native__this)
 		{
-			global::AndroidX.Camera.Core.Impl.ICameraInternal __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.Impl.ICameraInternal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::AndroidX.Camera.Core.ICamera __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.ICamera> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (((global::AndroidX.Camera.Core.ICamera) __this).ExtendedConfig);
 		}
 #pragma warning restore 0169
@@ -422,7 +422,7 @@ namespace AndroidX.Camera.Core.Impl {
 
 		static void n_SetExtendedConfig_Landroidx_camera_core_impl_CameraConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_cameraConfig)
 		{
-			global::AndroidX.Camera.Core.Impl.ICameraInternal __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.Impl.ICameraInternal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::AndroidX.Camera.Core.ICamera __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.ICamera> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// A null Java handle becomes a null managed config in this setter path.
 			global::AndroidX.Camera.Core.Impl.ICameraConfig cameraConfig = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.Impl.ICameraConfig> (native_cameraConfig, JniHandleOwnership.DoNotTransfer);
 			((global::AndroidX.Camera.Core.ICamera) __this).ExtendedConfig = cameraConfig;
