@@ -9,7 +9,7 @@ using static Bindings.Tests.CameraXConfigTests;
 namespace Bindings.Tests {
 	public class Camera2InteropTests {
 		[Fact]
-		public void J15_ExtendUseCaseBuilders ()
+		public void ExtendUseCaseBuilders ()
 		{
 			var aeMode = new CaptureRequest.Key ("android.control.aeMode");
 			var afMode = new CaptureRequest.Key ("android.control.afMode");

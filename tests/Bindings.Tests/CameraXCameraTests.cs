@@ -70,7 +70,7 @@ namespace Bindings.Tests {
 		static int Int (IJavaObject o, string getter) => (int) Call (o, getter, "()I", (h, m) => (IntPtr) JNIEnv.CallIntMethod (h, m));
 
 		[Fact]
-		public void J4_TakePicture_InMemoryAndToAFile ()
+		public void TakePicture_InMemoryAndToAFile ()
 		{
 			var capture = new ImageCapture.Builder ().SetTargetResolution (new Size (64, 48)).SetBufferFormat (35).Build ();
 			Attach (capture, NewCamera ());
@@ -100,7 +100,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void J5b_PreviewRequestsASurfaceOnceAttachedWithAResolution ()
+		public void PreviewRequestsASurfaceOnceAttachedWithAResolution ()
 		{
 			var camera = NewCamera ();
 			var preview = new Preview.Builder ().Build ();
@@ -124,7 +124,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void J6_SurfaceRequestFromCSharp ()
+		public void SurfaceRequestFromCSharp ()
 		{
 			var camera = NewCamera ();
 			var request = new SurfaceRequest (new Size (1280, 720), camera, true);
@@ -214,7 +214,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void J8_UseCaseLifecycle ()
+		public void UseCaseLifecycle ()
 		{
 			var camera = new RecordingCamera (NewCamera ("7", 90));
 			var events = new Events ();
@@ -262,7 +262,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public unsafe void J10_TheCameraAndItsSetupFromCSharp ()
+		public unsafe void TheCameraAndItsSetupFromCSharp ()
 		{
 			var camera = NewCamera ("1", 270, true);
 			Assert.Equal ("CLOSED", camera.CameraState.ToString ());
@@ -337,7 +337,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void J11_CaptureCallbacksHearWhatTheCameraReports ()
+		public void CaptureCallbacksHearWhatTheCameraReports ()
 		{
 			var camera = NewCamera ();
 			var capture = new ImageCapture.Builder ().Build ();
@@ -357,7 +357,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void J12_MeteringPointsInTheCamerasNormalisedCoordinates ()
+		public void MeteringPointsInTheCamerasNormalisedCoordinates ()
 		{
 			var info = NewCamera ("0", 90).CameraInfo;
 			var convert = typeof (DisplayOrientedMeteringPointFactory).GetMethod ("ConvertPoint", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
@@ -393,7 +393,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void J13_ProcessingHooksAreCalledDuringCaptureAndPreview ()
+		public void ProcessingHooksAreCalledDuringCaptureAndPreview ()
 		{
 			var camera = NewCamera ();
 			var stages = new [] { new Stage (1), new Stage (2) };
@@ -417,7 +417,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void Rule_NoCameraVersusAttached ()
+		public void NoCameraVersusAttached ()
 		{
 			var capture = new ImageCapture.Builder ().SetTargetResolution (new Size (16, 12)).Build ();
 			var captured = new Captured ();

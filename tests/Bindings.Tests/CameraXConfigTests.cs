@@ -58,7 +58,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void J3_ConfigureImageCapture ()
+		public void ConfigureImageCapture ()
 		{
 			Part io = new Part (), events = new Part (), bundle = new Part (), processor = new Part (), readers = new Part (), captureUnpacker = new Part (), sessionUnpacker = new Part ();
 			var selector = Selector ();
@@ -117,7 +117,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void J5a_ConfigurePreview ()
+		public void ConfigurePreview ()
 		{
 			Part background = new Part (), infoProcessor = new Part (), processor = new Part ();
 			var builder = new Preview.Builder ().SetBackgroundExecutor (background).SetImageInfoProcessor (infoProcessor).SetCaptureProcessor (processor)
@@ -139,7 +139,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void J7_ConfigureCameraX ()
+		public void ConfigureCameraX ()
 		{
 			Part factory = new Part (), surfaces = new Part (), useCaseFactory = new Part (), executor = new Part ();
 			var handler = new Handler ();
@@ -174,7 +174,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void J9_ConfigApiFromCSharp ()
+		public void ConfigApiFromCSharp ()
 		{
 			var stringClass = Java.Lang.Class.FromType (typeof (Java.Lang.String));
 			var plain = ConfigOption.Create ("app.plain", stringClass);

@@ -1,4 +1,4 @@
-// Stand-in for the Java side of androidx.camera.view: only classes whose objects a job makes
+// Stand-in for the Java side of androidx.camera.view: only classes whose objects an app makes
 // (host input: Make) and handed to C#. No members: the bindings call none.
 using Jvm;
 
