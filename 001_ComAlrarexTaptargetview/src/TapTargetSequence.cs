@@ -186,7 +186,7 @@ namespace Com.Alrarex.Taptargetview
 			global::Com.Alrarex.Taptargetview.TapTargetSequence __this = global::Java.Lang.Object.GetObject<global::Com.Alrarex.Taptargetview.TapTargetSequence> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The Java listener is wrapped without taking ownership. A Java implementation is
 			// wrapped by IListenerInvoker, and a managed one resolves to its existing peer.
-			global::Com.Alrarex.Taptargetview.TapTargetSequence.IListener p0 = (global::Com.Alrarex.Taptargetview.TapTargetSequence.IListener) global::Java.Lang.Object.GetObject<global::Com.Alrarex.Taptargetview.TapTargetSequence.IListener> (native_listener, JniHandleOwnership.DoNotTransfer);
+			global::Com.Alrarex.Taptargetview.TapTargetSequence.IListener p0 = global::Java.Lang.Object.GetObject<global::Com.Alrarex.Taptargetview.TapTargetSequence.IListener> (native_listener, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Listener (p0));
 			return __ret;
 		}

@@ -776,14 +776,14 @@ namespace AndroidX.Camera.Core {
 				return Build ();
 			}
 
-			global::Java.Lang.Object global::AndroidX.Camera.Core.Internal.ITargetConfigBuilder.SetTargetClass (global::Java.Lang.Class @class)
+			global::Java.Lang.Object global::AndroidX.Camera.Core.Internal.ITargetConfigBuilder.SetTargetClass (global::Java.Lang.Class targetClass)
 			{
-				return SetTargetClass (@class);
+				return SetTargetClass (targetClass);
 			}
 
-			global::Java.Lang.Object global::AndroidX.Camera.Core.Internal.ITargetConfigBuilder.SetTargetName (string name)
+			global::Java.Lang.Object global::AndroidX.Camera.Core.Internal.ITargetConfigBuilder.SetTargetName (string targetName)
 			{
-				return SetTargetName (name);
+				return SetTargetName (targetName);
 			}
 
 			/// <summary>

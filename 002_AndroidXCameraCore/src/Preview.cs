@@ -157,9 +157,7 @@ namespace AndroidX.Camera.Core {
 			const string __id = "onSuggestedResolutionUpdated.(Landroid/util/Size;)Landroid/util/Size;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// The cast to object forces a reference comparison, so any == overload on Size
-				// cannot change the null test.
-				__args [0] = new JniArgumentValue ((object) suggestedResolution == null ? IntPtr.Zero : ((global::Java.Lang.Object) suggestedResolution).Handle);
+				__args [0] = new JniArgumentValue (suggestedResolution == null ? IntPtr.Zero : ((global::Java.Lang.Object) suggestedResolution).Handle);
 				JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Android.Util.Size> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -202,9 +200,7 @@ namespace AndroidX.Camera.Core {
 			const string __id = "setSurfaceProvider.(Ljava/util/concurrent/Executor;Landroidx/camera/core/Preview$SurfaceProvider;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				// Executor is cast to object before the null test, so a reference check is made
-				// and no operator overload is used.
-				__args [0] = new JniArgumentValue ((object) executor == null ? IntPtr.Zero : ((global::Java.Lang.Object) executor).Handle);
+				__args [0] = new JniArgumentValue (executor == null ? IntPtr.Zero : ((global::Java.Lang.Object) executor).Handle);
 				__args [1] = new JniArgumentValue (surfaceProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) surfaceProvider).Handle);
 				// Both arguments are passed in Java parameter order, executor first and then
 				// provider. Swapping the slots would not match the signature.
@@ -409,8 +405,7 @@ namespace AndroidX.Camera.Core {
 				const string __id = "setBackgroundExecutor.(Ljava/util/concurrent/Executor;)Landroidx/camera/core/Preview$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					// Executor is compared as object, so the null test checks the reference only.
-					__args [0] = new JniArgumentValue ((object) executor == null ? IntPtr.Zero : ((global::Java.Lang.Object) executor).Handle);
+					__args [0] = new JniArgumentValue (executor == null ? IntPtr.Zero : ((global::Java.Lang.Object) executor).Handle);
 					JniObjectReference __result = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.Preview.Builder> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {

@@ -514,8 +514,8 @@ namespace AndroidX.Camera.Core {
 			var __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.SurfaceRequest.ITransformationInfoListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A null Java argument becomes null here, so OnTransformationInfoUpdate
 			// implementations must handle a null transformationInfo.
-			var __transformationInfo = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.SurfaceRequest.TransformationInfo> (native_transformationInfo, JniHandleOwnership.DoNotTransfer);
-			__this.OnTransformationInfoUpdate (__transformationInfo);
+			var transformationInfo = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.SurfaceRequest.TransformationInfo> (native_transformationInfo, JniHandleOwnership.DoNotTransfer);
+			__this.OnTransformationInfoUpdate (transformationInfo);
 		}
 #pragma warning restore 0169
 

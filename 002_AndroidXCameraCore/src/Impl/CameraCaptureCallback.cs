@@ -130,9 +130,7 @@ namespace AndroidX.Camera.Core.Impl {
 			try {
 
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// The cast to object makes the null test a plain reference check that no
-				// user-defined equality operator can change.
-				__args [0] = new JniArgumentValue ((object) failure == null ? IntPtr.Zero : ((global::Java.Lang.Object) failure).Handle);
+				__args [0] = new JniArgumentValue (failure == null ? IntPtr.Zero : ((global::Java.Lang.Object) failure).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the failure wrapper alive until the Java call has finished with its

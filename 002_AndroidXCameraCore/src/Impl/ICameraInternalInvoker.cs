@@ -327,8 +327,7 @@ namespace AndroidX.Camera.Core.Impl {
 		static IntPtr n_GetCameraControl (IntPtr jnienv, IntPtr native__this)
 		{
 			global::AndroidX.Camera.Core.ICamera __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.ICamera> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// Casts to ICamera so that the call resolves to the ICamera interface member.
-			return JNIEnv.ToLocalJniHandle (((global::AndroidX.Camera.Core.ICamera) __this).CameraControl);
+			return JNIEnv.ToLocalJniHandle (__this.CameraControl);
 		}
 #pragma warning restore 0169
 
@@ -353,7 +352,7 @@ namespace AndroidX.Camera.Core.Impl {
 		static IntPtr n_GetCameraInfo (IntPtr jnienv, IntPtr native__this)
 		{
 			global::AndroidX.Camera.Core.ICamera __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.ICamera> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (((global::AndroidX.Camera.Core.ICamera) __this).CameraInfo);
+			return JNIEnv.ToLocalJniHandle (__this.CameraInfo);
 		}
 #pragma warning restore 0169
 
@@ -378,7 +377,7 @@ namespace AndroidX.Camera.Core.Impl {
 		static IntPtr n_GetCameraInternals (IntPtr jnienv, IntPtr native__this)
 		{
 			global::AndroidX.Camera.Core.ICamera __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.ICamera> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (((global::AndroidX.Camera.Core.ICamera) __this).CameraInternals);
+			return JNIEnv.ToLocalJniHandle (__this.CameraInternals);
 		}
 #pragma warning restore 0169
 
@@ -407,7 +406,7 @@ namespace AndroidX.Camera.Core.Impl {
 		static IntPtr n_GetExtendedConfig (IntPtr jnienv, IntPtr native__this)
 		{
 			global::AndroidX.Camera.Core.ICamera __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.ICamera> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (((global::AndroidX.Camera.Core.ICamera) __this).ExtendedConfig);
+			return JNIEnv.ToLocalJniHandle (__this.ExtendedConfig);
 		}
 #pragma warning restore 0169
 
@@ -425,7 +424,7 @@ namespace AndroidX.Camera.Core.Impl {
 			global::AndroidX.Camera.Core.ICamera __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.ICamera> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// A null Java handle becomes a null managed config in this setter path.
 			global::AndroidX.Camera.Core.Impl.ICameraConfig cameraConfig = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.Impl.ICameraConfig> (native_cameraConfig, JniHandleOwnership.DoNotTransfer);
-			((global::AndroidX.Camera.Core.ICamera) __this).ExtendedConfig = cameraConfig;
+			__this.ExtendedConfig = cameraConfig;
 		}
 #pragma warning restore 0169
 
@@ -462,7 +461,7 @@ namespace AndroidX.Camera.Core.Impl {
 		{
 			global::AndroidX.Camera.Core.Impl.ICameraInternal __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.Impl.ICameraInternal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::AndroidX.Camera.Core.UseCase useCase = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.UseCase> (native_useCase, JniHandleOwnership.DoNotTransfer);
-			((global::AndroidX.Camera.Core.UseCase.IStateChangeCallback) __this).OnUseCaseActive (useCase);
+			__this.OnUseCaseActive (useCase);
 		}
 #pragma warning restore 0169
 
@@ -492,7 +491,7 @@ namespace AndroidX.Camera.Core.Impl {
 		{
 			global::AndroidX.Camera.Core.Impl.ICameraInternal __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.Impl.ICameraInternal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::AndroidX.Camera.Core.UseCase useCase = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.UseCase> (native_useCase, JniHandleOwnership.DoNotTransfer);
-			((global::AndroidX.Camera.Core.UseCase.IStateChangeCallback) __this).OnUseCaseInactive (useCase);
+			__this.OnUseCaseInactive (useCase);
 		}
 #pragma warning restore 0169
 
@@ -520,7 +519,7 @@ namespace AndroidX.Camera.Core.Impl {
 		{
 			global::AndroidX.Camera.Core.Impl.ICameraInternal __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.Impl.ICameraInternal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::AndroidX.Camera.Core.UseCase useCase = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.UseCase> (native_useCase, JniHandleOwnership.DoNotTransfer);
-			((global::AndroidX.Camera.Core.UseCase.IStateChangeCallback) __this).OnUseCaseReset (useCase);
+			__this.OnUseCaseReset (useCase);
 		}
 #pragma warning restore 0169
 
@@ -548,7 +547,7 @@ namespace AndroidX.Camera.Core.Impl {
 		{
 			global::AndroidX.Camera.Core.Impl.ICameraInternal __this = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.Impl.ICameraInternal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::AndroidX.Camera.Core.UseCase useCase = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.UseCase> (native_useCase, JniHandleOwnership.DoNotTransfer);
-			((global::AndroidX.Camera.Core.UseCase.IStateChangeCallback) __this).OnUseCaseUpdated (useCase);
+			__this.OnUseCaseUpdated (useCase);
 		}
 #pragma warning restore 0169
 
