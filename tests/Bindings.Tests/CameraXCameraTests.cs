@@ -311,8 +311,8 @@ namespace Bindings.Tests {
 			Assert.Equal (270, Assert.Single (filtered).SensorRotationDegrees);
 
 			var surfaces = config.GetDeviceSurfaceManagerProvider (null).NewInstance (context, factory.CameraManager, factory.AvailableCameraIds);
-			Assert.True (surfaces.CheckSupported ("1", new [] { surfaces.TransformSurfaceConfig ("1", 256, new Size (1920, 1080)) }));
-			Assert.False (surfaces.CheckSupported ("1", new [] { surfaces.TransformSurfaceConfig ("1", 256, new Size (8000, 6000)) }));
+			Assert.True (surfaces.CheckSupported ("1", new [] { surfaces.TransformSurfaceConfig ("1", JavaSide.CameraX.ImageCapture.Jpeg, new Size (1920, 1080)) }));
+			Assert.False (surfaces.CheckSupported ("1", new [] { surfaces.TransformSurfaceConfig ("1", JavaSide.CameraX.ImageCapture.Jpeg, new Size (8000, 6000)) }));
 			var wanted = JavaObjectExtensions.JavaCast<IUseCaseConfig> (new Preview.Builder ().SetTargetResolution (new Size (1280, 720)).UseCaseConfig);
 			var any = JavaObjectExtensions.JavaCast<IUseCaseConfig> (new Preview.Builder ().UseCaseConfig);
 			var suggested = surfaces.GetSuggestedResolutions ("1", new List<SurfaceConfig> (), new [] { wanted, any });

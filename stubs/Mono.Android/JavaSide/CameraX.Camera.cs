@@ -341,8 +341,7 @@ namespace JavaSide.CameraX {
 			var max = Manager.Find (cameraId).MaxSize;
 			var map = new JMap ();
 			foreach (var config in newUseCaseConfigs.Items) {
-				var target = Vm.Call (config, "retrieveOption", "(" + Config_Option.Sig + "Ljava/lang/Object;)Ljava/lang/Object;", Options.TargetResolution, null) as JObject;
-				var size = UseCase.AsSize (target);
+				var size = UseCase.AsSize (Vm.Call (config, "retrieveOption", "(" + Config_Option.Sig + "Ljava/lang/Object;)Ljava/lang/Object;", Options.TargetResolution, null));
 				map.Put (config, Vm.Of (size != null && Fits (size, max) ? size : max));
 			}
 			return map;

@@ -17,7 +17,7 @@ namespace JavaSide.CameraX {
 		protected const string Impl = ConfigStore.Impl, Cam = "L" + Impl + "CameraInternal;", UseCaseSig = "(Landroidx/camera/core/UseCase;)V";
 		public JObject Camera;
 		public Size AttachedResolution;
-		UseCaseConfigStore own;
+		UseCaseConfigStore ownConfig;
 		Rect viewPortCropRect;
 		JObject sessionConfig = new SessionConfig ();
 		bool active;
@@ -55,7 +55,7 @@ namespace JavaSide.CameraX {
 		JObject MergeConfigs (JObject cameraInfo, JObject extendedConfig, JObject cameraDefaultConfig)
 		{
 			var merged = new MutableConfigStore ().CopyFrom<MutableConfigStore> (cameraDefaultConfig)
-				.CopyFrom<MutableConfigStore> (own ?? CurrentConfig).CopyFrom<MutableConfigStore> (extendedConfig);
+				.CopyFrom<MutableConfigStore> (ownConfig ?? CurrentConfig).CopyFrom<MutableConfigStore> (extendedConfig);
 			var builder = (JObject) Vm.Call (this, "getUseCaseConfigBuilder", "(L" + Impl + "Config;)L" + Impl + "UseCaseConfig$Builder;", merged);
 			return builder == null ? new UseCaseConfigStore ().CopyFrom<UseCaseConfigStore> (merged) : (JObject) Vm.Call (builder, "getUseCaseConfig", "()" + UseCaseConfigSig);
 		}
@@ -65,7 +65,7 @@ namespace JavaSide.CameraX {
 		void OnAttach (JObject camera, JObject extendedConfig, JObject cameraConfig)
 		{
 			Camera = camera;
-			own ??= CurrentConfig;
+			ownConfig ??= CurrentConfig;
 			cameraConfig ??= (JObject) Vm.Call (this, "getDefaultConfig", "(ZL" + Impl + "UseCaseConfigFactory;)" + UseCaseConfigSig, true, new DeviceUseCaseConfigFactory ());
 			var info = CameraInfo;
 			var merged = (JObject) Vm.Call (this, "mergeConfigs", "(L" + Impl + "CameraInfoInternal;" + UseCaseConfigSig + UseCaseConfigSig + ")" + UseCaseConfigSig, info, extendedConfig, cameraConfig);
@@ -87,8 +87,8 @@ namespace JavaSide.CameraX {
 			Camera = null;
 			AttachedResolution = null;
 			active = false;
-			CurrentConfig = own ?? CurrentConfig;
-			own = null;
+			CurrentConfig = ownConfig ?? CurrentConfig;
+			ownConfig = null;
 		}
 
 		// Hooks for the use cases (and managed subclasses); the base does nothing.

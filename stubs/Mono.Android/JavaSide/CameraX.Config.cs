@@ -243,7 +243,7 @@ namespace JavaSide.CameraX {
 			if (CurrentConfig.Contains (Options.TargetRotation) && GetTargetRotationInternal () == rotation)
 				return false;
 			CurrentConfig.Insert (Options.TargetRotation, rotation);
-			own?.Insert (Options.TargetRotation, rotation);
+			ownConfig?.Insert (Options.TargetRotation, rotation);
 			return true;
 		}
 

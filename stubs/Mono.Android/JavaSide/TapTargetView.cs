@@ -54,8 +54,8 @@ namespace JavaSide.TapTargetView {
 		static TapTarget ForView (View view, JObject title, JObject description) => Make (Of (view), title, description);
 
 		// A toolbar item is a square as high as the toolbar: the navigation icon at its start, the overflow at its end.
-		static Rect NavigationIcon (View t) => new Rect (t.Left, t.Top, t.Left + (t.Bottom - t.Top), t.Bottom);
-		static Rect Overflow (View t) => new Rect (t.Right - (t.Bottom - t.Top), t.Top, t.Right, t.Bottom);
+		static Rect NavigationIcon (View toolbar) => new Rect (toolbar.Left, toolbar.Top, toolbar.Left + (toolbar.Bottom - toolbar.Top), toolbar.Bottom);
+		static Rect Overflow (View toolbar) => new Rect (toolbar.Right - (toolbar.Bottom - toolbar.Top), toolbar.Top, toolbar.Right, toolbar.Bottom);
 
 		[JavaMember ("forToolbarMenuItem", "(Landroid/widget/Toolbar;ILjava/lang/CharSequence;)" + Self)]
 		static TapTarget ForToolbarMenuItem (View toolbar, int itemId, JObject title) => ForToolbarMenuItem (toolbar, itemId, title, null);
@@ -204,9 +204,8 @@ namespace JavaSide.TapTargetView {
 
 		void Step (bool clicked)
 		{
-			var done = Showing;
 			if (listener != null)
-				Vm.Call (listener, "onSequenceStep", "(" + Target + "Z)V", done, clicked);
+				Vm.Call (listener, "onSequenceStep", "(" + Target + "Z)V", Showing, clicked);
 			Show (next);
 		}
 

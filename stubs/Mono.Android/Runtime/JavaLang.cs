@@ -36,8 +36,7 @@ namespace Java.Lang {
 		{
 			if (handle == IntPtr.Zero)
 				return null;
-			var obj = Vm.Resolve (handle);
-			var r = (T) Vm.ToManaged (obj, typeof (T));
+			var r = (T) Vm.ToManaged (Vm.Resolve (handle), typeof (T));
 			JNIEnv.Release (handle, transfer);
 			return r;
 		}

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using Jvm;
 
@@ -120,7 +121,7 @@ namespace Android.Runtime {
 		{
 			if (t == typeof (string))
 				return "Ljava/lang/String;";
-			var r = (RegisterAttribute) Attribute.GetCustomAttribute (t, typeof (RegisterAttribute), false);
+			var r = t.GetCustomAttribute<RegisterAttribute> (false);
 			return "L" + (r?.Name ?? "java/lang/Object") + ";";
 		}
 
@@ -261,7 +262,7 @@ namespace Java.Interop {
 	public static class JavaObjectExtensions {
 		public static TResult JavaCast<TResult> (IJavaObject instance) where TResult : class, IJavaObject
 		{
-			if (instance == null || instance is TResult r)
+			if (instance == null || instance is TResult)
 				return (TResult) instance;
 			return (TResult) Vm.ToManaged (Vm.Of (instance), typeof (TResult));
 		}
